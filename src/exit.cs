@@ -1,0 +1,19 @@
+[System.Serializable()]
+public class exit : UnityEngine.MonoBehaviour
+{
+    public exit()
+    {
+    }
+    
+    /// <summary>
+    /// Runs on a click over this collider; Quit is ignored in the editor.
+    /// </summary>
+    public void OnMouseDown()
+    {
+        UnityEngine.Application.Quit();
+    }
+    
+    public void Main()
+    {
+    }
+}
