@@ -1,6 +1,13 @@
 [System.Serializable()]
 public partial class play_game : UnityEngine.MonoBehaviour
 {
+    public UnityEngine.GameObject crazy_cat;
+    public UnityEngine.GameObject main_window;
+    public UnityEngine.GameObject start_btn;
+    public UnityEngine.GameObject quit_btn;
+    public UnityEngine.GameObject intro;
+    public UnityEngine.GameObject copytext;
+    
     public play_game()
     {
     }

@@ -1,6 +1,16 @@
 [System.Serializable()]
 public partial class scream : UnityEngine.MonoBehaviour
 {
+    public UnityEngine.GameObject crazy_cat;
+    public UnityEngine.GameObject main_window;
+    public UnityEngine.GameObject start_btn;
+    public UnityEngine.GameObject quit_btn;
+    public UnityEngine.GameObject intro;
+    public UnityEngine.GameObject copytext;
+    public UnityEngine.Texture scr;
+    public UnityEngine.Texture caty;
+    public UnityEngine.AudioClip laugh;
+    
     public scream()
     {
     }

@@ -1,6 +1,10 @@
 [System.Serializable()]
 public partial class start : UnityEngine.MonoBehaviour
 {
+    public UnityEngine.GameObject crazy_cat;
+    public UnityEngine.Texture scr;
+    public UnityEngine.AudioClip laugh;
+    
     public start()
     {
     }
