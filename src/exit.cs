@@ -1,10 +1,6 @@
 [System.Serializable()]
 public class exit : UnityEngine.MonoBehaviour
 {
-    public exit()
-    {
-    }
-    
     /// <summary>
     /// Runs on a click over this collider; Quit is ignored in the editor.
     /// </summary>

@@ -8,10 +8,6 @@ public partial class play_game : UnityEngine.MonoBehaviour
     public UnityEngine.GameObject intro;
     public UnityEngine.GameObject copytext;
     
-    public play_game()
-    {
-    }
-    
     /// <summary>
     /// Find only returns active objects; a missing or renamed one leaves null, and later clicks
     /// throw.

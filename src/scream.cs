@@ -11,10 +11,6 @@ public partial class scream : UnityEngine.MonoBehaviour
     public UnityEngine.Texture caty;
     public UnityEngine.AudioClip laugh;
     
-    public scream()
-    {
-    }
-    
     public void Start()
     {
         crazy_cat = UnityEngine.GameObject.Find("catplane");

@@ -5,10 +5,6 @@ public partial class start : UnityEngine.MonoBehaviour
     public UnityEngine.Texture scr;
     public UnityEngine.AudioClip laugh;
     
-    public start()
-    {
-    }
-    
     public void Start()
     {
         crazy_cat = UnityEngine.GameObject.Find("catplane");
